@@ -18,7 +18,7 @@ public class ShowPrivacy : MonoBehaviour {
 
     public void ShowPrivacyPanel()
     {
-        GameObject CopyPrivacyPanel = (GameObject)Instantiate(privacyPanel);
+        GameObject CopyPrivacyPanel = Instantiate(privacyPanel);
         // False keeps the prefab's local layout under the canvas.
         CopyPrivacyPanel.transform.SetParent(m_canvas.transform, false);
     }

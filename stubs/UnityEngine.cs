@@ -13,7 +13,7 @@ public class Object
         parent = newParent;
         newParent.children.Add(this);
     }
-    public static Object Instantiate(Object original) => new GameObject();
+    public static T Instantiate<T>(T original) where T : Object, new() => new T();
     public static void Destroy(Object obj) => obj.parent?.children.Remove(obj);
 }
 public class GameObject : Object { }
